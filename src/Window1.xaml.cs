@@ -47,27 +47,27 @@ namespace WpfApplication8
                                      // DateTime.Now is read separately for each date, so StartDate
                                      // and EndDate of one order may differ by a few ticks and
                                      // EndDate is never earlier than StartDate.
-                                     EndDate = DateTime.Now,
+                                     StartDate = DateTime.Now,
                                      OrderDescription = "Buyed Milk. Order #:" + i,
-                                     StartDate = DateTime.Now
+                                     EndDate = DateTime.Now
                                  },
                                       new Order
                                  {
-                                     EndDate =DateTime.Now,
+                                     StartDate =DateTime.Now,
                                      OrderDescription = "Buyed Terry Pratchet book. Order #:" + i,
-                                     StartDate = DateTime.Now
+                                     EndDate = DateTime.Now
                                  },
                                        new Order
                                  {
-                                     EndDate =DateTime.Now,
+                                     StartDate =DateTime.Now,
                                      OrderDescription = "Bread. Order #:" + i,
-                                     StartDate = DateTime.Now
+                                     EndDate = DateTime.Now
                                  },
                                    new Order
                                  {
-                                     EndDate = DateTime.Now,
+                                     StartDate = DateTime.Now,
                                      OrderDescription = "Beer. Order #:" + i,
-                                     StartDate =DateTime.Now
+                                     EndDate =DateTime.Now
                                  }
                              }
                 };
